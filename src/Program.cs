@@ -28,12 +28,10 @@ namespace Exemplul1
             //afisarea elementelor unui Array folosind enumerator
 
             IEnumerator ae_arrInt = myArray.GetEnumerator();
-            // MoveNext must be called before the first Current read; Current boxes each int as
-            // object, hence ToString.
+            // MoveNext must be called before the first Current read.
             while (ae_arrInt.MoveNext())
             {
-                var x = ae_arrInt.Current.ToString();
-                Console.WriteLine(x);
+                Console.WriteLine(ae_arrInt.Current);
             }
             Console.WriteLine();
             
